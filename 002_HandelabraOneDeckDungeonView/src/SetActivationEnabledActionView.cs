@@ -1,7 +1,6 @@
 using UnityEngine;
 using Handelabra.OneDeckDungeon.Engine.Controller;
 using Handelabra.OneDeckDungeon.Engine.Model;
-using Handelabra.OneDeckDungeon.Engine.GameAI;
 
 namespace Handelabra.OneDeckDungeon.View
 {

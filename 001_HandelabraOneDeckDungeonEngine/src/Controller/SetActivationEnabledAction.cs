@@ -23,11 +23,11 @@ namespace Handelabra.OneDeckDungeon.Engine.Controller
         #endregion
 
         /// <summary>
-        /// Performing this action changes nothing; the new state is only recorded in
-        /// ActivationBeingSet and SetEnabled for descriptions.
+        /// Performing this action sets ActivationBeingSet's enabled state to SetEnabled.
         /// </summary>
         public override void DoAction ()
         {
+            ActivationBeingSet.IsEnabled = SetEnabled;
         }
 
         /// <summary>

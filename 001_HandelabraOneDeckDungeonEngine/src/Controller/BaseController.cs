@@ -1,0 +1,6 @@
+namespace Handelabra.OneDeckDungeon.Engine.Controller
+{
+    public class BaseController
+    {
+    }
+}

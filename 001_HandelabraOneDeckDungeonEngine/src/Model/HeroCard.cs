@@ -1,0 +1,9 @@
+using System;
+
+namespace Handelabra.OneDeckDungeon.Engine.Model
+{
+    [Serializable]
+    public class HeroCard : BaseModel
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Handelabra.OneDeckDungeon.Engine.Model
+{
+    public enum SpendTimeReason
+    {
+        Explore,
+        Encounter
+    }
+}
