@@ -14,11 +14,11 @@ namespace Handelabra.OneDeckDungeon.Engine.Model
         /// <summary>
         /// The count and source are stored as given, with no check for zero or null.
         /// </summary>
-        public PreventWoundsJournalEntry(Game game, int numberOfWoundsPrevented, BaseModel sourcePreveningDamage)
+        public PreventWoundsJournalEntry(Game game, int numberOfWoundsPrevented, BaseModel sourcePreventingDamage)
                   : base(game)
         {
             NumberOfWoundsPrevented = numberOfWoundsPrevented;
-            Source = sourcePreveningDamage;
+            Source = sourcePreventingDamage;
         }
     }
 }
